@@ -86,8 +86,12 @@ public class DataProvider
             }
         }
         #endregion
+        /// <summary>
+        /// Has the plugin service persist its pending diagnostics.
+        /// </summary>
         private void PersistDiagRequest()
         {            
+            PluginServiecClient.ServiceClient.PersistPendingDiagnostics();
         }
 
        

@@ -1,0 +1,12 @@
+namespace Torritix.Services.PHome.Log
+{
+    /// <summary>
+    /// Level of a logged event.
+    /// </summary>
+    public enum LogLevel
+    {
+        Debug,
+        Info,
+        Warn
+    }
+}
