@@ -59,6 +59,8 @@ namespace Torritix.Services.PHome.DataProvider
                     {
                         isValid = true;
                     }
+
+                    myWebResponse.Close();
                 }
             }
 

@@ -49,6 +49,13 @@ public class DataProvider
                 // surfaces as a plain Exception carrying only the inner message.
                 throw new Exception("Error in method DataProvider.StopSupportAssistExecution(). " + svcName + " cannot be stopped : " + ex.Message);
             }
+            finally
+            {
+                if (ctrl != null)
+                {
+                    ctrl.Dispose();
+                }
+            }
         }
 
         /// <summary>
@@ -63,10 +70,10 @@ public class DataProvider
             {
                 sc = new ServiceController(svcName);
 
-                // A StopPending service is also started, so a stop still in progress is followed
-                // by a start request.
+                // A StopPending service is also started, once its stop in progress has finished.
                 if ((sc != null && sc.Status.Equals(ServiceControllerStatus.Stopped)) || sc.Status.Equals(ServiceControllerStatus.StopPending))
                 {
+                    sc.WaitForStatus(ServiceControllerStatus.Stopped, new TimeSpan(0, 10, 0));
                     sc.Start();
                     // Waits up to ten minutes for Running; a timeout becomes the wrapped exception
                     // below.
@@ -83,6 +90,13 @@ public class DataProvider
             catch (Exception ex)
             {
                 throw new Exception("Error in method DataProvider.StartSupportAssistExecution()." + svcName + " cannot start : " + ex.Message);
+            }
+            finally
+            {
+                if (sc != null)
+                {
+                    sc.Dispose();
+                }
             }
         }
         #endregion

@@ -5,6 +5,7 @@ namespace Torritix.Services.PHome.DataProvider
     using Torritix.Services.PHome.DataProvider.PluginService;
 
     using System;
+    using System.Runtime.CompilerServices;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
     using System.ServiceModel.Description; 
@@ -75,11 +76,12 @@ namespace Torritix.Services.PHome.DataProvider
         }
 
         /// <summary>
-        /// Returns one shared channel, creating it lazily. No lock guards this, so concurrent first
-        /// calls may each create a channel.
+        /// Returns one shared channel, creating it lazily. The getter is synchronized, so concurrent
+        /// first calls share one channel.
         /// </summary>
         public static IPhomePluginWCFService ServiceClient
         {
+            [MethodImpl(MethodImplOptions.Synchronized)]
             get
             {
                 if (channelFactory == null)
@@ -92,9 +94,10 @@ namespace Torritix.Services.PHome.DataProvider
                     serviceClient = channelFactory.CreateChannel();
                 }
 
-                // Only the Closed state causes a new channel here.
-                if (serviceClient != null && ((IClientChannel)serviceClient).State.Equals(CommunicationState.Closed))
+                // A Closed or Faulted channel is replaced by a new one here.
+                if (serviceClient != null && (((IClientChannel)serviceClient).State.Equals(CommunicationState.Closed) || ((IClientChannel)serviceClient).State.Equals(CommunicationState.Faulted)))
                 {
+                    ((IClientChannel)serviceClient).Abort();
                     serviceClient = channelFactory.CreateChannel();
                 }
 
@@ -106,7 +109,7 @@ namespace Torritix.Services.PHome.DataProvider
         {
             if (channelFactory != null)
             {
-                channelFactory.Close();
+                channelFactory.Abort();
                 channelFactory = null;
             }
 

@@ -45,20 +45,28 @@ public class ConnectivityHelperTests
     public void VerifiedProxyBecomesTheDefaultAndCarriesTheDirectCheck(string userName, string sentCredentials)
     {
         IWebProxy before = WebRequest.DefaultWebProxy;
+        int connectionLimit = ServicePointManager.DefaultConnectionLimit;
         try
         {
+            // A client's default of two connections per server: a check that held its response
+            // would leave the third check waiting for a connection.
+            ServicePointManager.DefaultConnectionLimit = 2;
             using (var loopback = new LoopbackProxy(RequireBasic(sentCredentials)))
             {
                 Assert.True(ConnectivityHelper.CheckInternetConnectivityWithProxy(ProxyAt(loopback, userName)));
                 Assert.Equal(new Uri("http://127.0.0.1:" + loopback.Port + "/"), ((WebProxy)WebRequest.DefaultWebProxy).Address);
 
-                Assert.True(ConnectivityHelper.CheckDirectInternetConnectivity());
+                for (int check = 0; check < 3; check++)
+                {
+                    Assert.True(ConnectivityHelper.CheckDirectInternetConnectivity());
+                }
                 Assert.Contains("http://testurl.invalid/ ", loopback.Requests[loopback.Requests.Count - 1]);
             }
         }
         finally
         {
             WebRequest.DefaultWebProxy = before;
+            ServicePointManager.DefaultConnectionLimit = connectionLimit;
         }
     }
 
