@@ -86,25 +86,24 @@ namespace Torritix.Services.PHome.DataProvider
             // Without authentication both names stay empty and ConfigureProxy does not use them.
             if (proxy.UseProxyAuthentication)
             {
-                int presetPolicyStoreNameSepPosition;
+                int domainSeparatorPosition;
                 string userName = proxy.UserName;
-                presetPolicyStoreNameSepPosition = userName.IndexOf('\\');
-                if (presetPolicyStoreNameSepPosition == -1)
+                domainSeparatorPosition = userName.IndexOf('\\');
+                if (domainSeparatorPosition == -1)
                 {
                     windowUserName = userName;
                     windowDomainName = ".";
                 }
                 else
                 {
-                    windowDomainName = userName.Substring(0, presetPolicyStoreNameSepPosition);
-                    windowUserName = userName.Substring(presetPolicyStoreNameSepPosition + 1);
+                    windowDomainName = userName.Substring(0, domainSeparatorPosition);
+                    windowUserName = userName.Substring(domainSeparatorPosition + 1);
                 }
             }
 
             log.LogEvent(typeof(ConnectivityHelper).Name, LogLevel.Info, "windowDomainName=" + windowDomainName + ";windowUserName=" + windowUserName);
 
-            bool isSuccess = ConfigureProxy(proxy, windowUserName, windowDomainName);
-            return isSuccess;
+            return ConfigureProxy(proxy, windowUserName, windowDomainName);
         } 
         #endregion
 

@@ -66,8 +66,7 @@ namespace Torritix.Services.PHome.DataProvider
             foreach (var operation in channelFactory.Endpoint.Contract.Operations)
             {
                 var dataContractBehavior =
-                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>()
-                    as DataContractSerializerOperationBehavior;
+                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
